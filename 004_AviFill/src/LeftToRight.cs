@@ -1,0 +1,44 @@
+using IntefaceAviFill;
+using System.Drawing;
+using System.Drawing.Imaging;
+namespace AviFill
+{
+  public  class LeftToRight:IFillAviPic
+    {
+      public bool CreateFillPic(string[] FilePathstrs, System.Drawing.Image ButtomImage, System.Drawing.Image TopImage)
+        {
+            if (FilePathstrs.Length == 0)
+                return false;
+            Image ta = ButtomImage;
+            Image tb = TopImage;
+            // Throws InvalidCastException unless both images are Bitmaps.
+            Bitmap bottomBitmap = (Bitmap)ta;
+            Bitmap topBitmap = (Bitmap)tb;
+            int frameCount=FilePathstrs.Length;
+            // Integer division: a 100-pixel width over 3 paths gives step 33, and a width below
+            // the path count gives step 0.
+            int step=ButtomImage.Width/frameCount;int start = 0;
+            for (int i = 0; i < FilePathstrs.Length; i++)
+            {
+                start += step;
+                // Source x is topBitmap.Width minus start, so it assumes both pictures share a
+                // width; with step 40 the third frame reads column Width-120. The strip width is 1
+                // unless start is 0.
+                Rectangle r = new Rectangle(topBitmap.Width- start, 0, start==0?start:1, topBitmap.Height);
+                PixelFormat pf = topBitmap.PixelFormat;
+                Bitmap c1 = topBitmap.Clone(r, pf);
+               Bitmap newbmp= new Bitmap( bottomBitmap.Width,  bottomBitmap.Height);
+               Graphics bp = Graphics.FromImage(newbmp);
+               bp.DrawImageUnscaled(bottomBitmap, 0, 0, bottomBitmap.Width, bottomBitmap.Height);
+               bp.DrawImageUnscaled(c1, c1.Width, 0);
+               newbmp.Save(FilePathstrs[i], ImageFormat.Jpeg);
+               newbmp.Dispose();
+            }
+
+            // Both input images are disposed here, so callers cannot reuse them.
+            bottomBitmap.Dispose();
+            topBitmap.Dispose();
+            return true;
+        }
+    }
+}
