@@ -22,15 +22,15 @@ namespace AviFill
             {
                 start += step;
                 // Source x is topBitmap.Width minus start, so it assumes both pictures share a
-                // width; with step 40 the third frame reads column Width-120. The strip width is 1
-                // unless start is 0.
-                Rectangle r = new Rectangle(topBitmap.Width- start, 0, start==0?start:1, topBitmap.Height);
+                // width; with step 40 the third frame reads column Width-120. The strip is start
+                // columns wide (1 while start is 0) and is drawn at the left edge.
+                Rectangle r = new Rectangle(topBitmap.Width- start, 0, start==0?1:start, topBitmap.Height);
                 PixelFormat pf = topBitmap.PixelFormat;
                 Bitmap c1 = topBitmap.Clone(r, pf);
                Bitmap newbmp= new Bitmap( bottomBitmap.Width,  bottomBitmap.Height);
                Graphics bp = Graphics.FromImage(newbmp);
                bp.DrawImageUnscaled(bottomBitmap, 0, 0, bottomBitmap.Width, bottomBitmap.Height);
-               bp.DrawImageUnscaled(c1, c1.Width, 0);
+               bp.DrawImageUnscaled(c1, 0, 0);
                newbmp.Save(FilePathstrs[i], ImageFormat.Jpeg);
                newbmp.Dispose();
             }
