@@ -9,7 +9,7 @@ namespace ePhoto.Tools.ImageProcess
         NORMAL
     }
 
-    public class FormPageBase : iTunes.FormBaseSmall
+    public partial class FormPageBase : iTunes.FormBaseSmall
     {
         static FormPageBase()
         {
@@ -32,7 +32,7 @@ namespace ePhoto.Tools.ImageProcess
 
         private void FormPageBase_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Runs when the page closes, carrying the pending action history over to current.
+            // Runs when the page closes: the workspace that was current before this page is current again.
             ImageLib.util.GlobalActionHash.SetPreToCurrent();
         }
     }
