@@ -13,5 +13,10 @@ namespace MeldaLor
             // The key depends only on the text, so equal text always gives the same key.
             return GetTextHashCode(datatext);
         }
+
+        public static string GetTextHashCode(string text)
+        {
+            return System.Convert.ToHexString(MD5.HashData(System.Text.Encoding.UTF8.GetBytes(text)));
+        }
     }
 }

@@ -20,9 +20,7 @@ namespace Lanvaria.Access.BLL
 		/// </summary>
 		public bool Exists()
 		{
-			// Always returns true without asking the data layer, so callers cannot use it to
-			// detect a missing record.
-			return true;
+			return dal.Exists();
 		}
 
 		/// <summary>
