@@ -32,6 +32,8 @@ namespace AviFill
                bp.DrawImageUnscaled(bottomBitmap, 0, 0, bottomBitmap.Width, bottomBitmap.Height);
                bp.DrawImageUnscaled(c1, 0, 0);
                newbmp.Save(FilePathstrs[i], ImageFormat.Jpeg);
+               bp.Dispose();
+               c1.Dispose();
                newbmp.Dispose();
             }
 
