@@ -9,11 +9,9 @@ namespace AviFill
         {
             if (FilePathstrs.Length == 0)
                 return false;
-            Image ta = ButtomImage;
-            Image tb = TopImage;
             // Throws InvalidCastException unless both images are Bitmaps.
-            Bitmap bottomBitmap = (Bitmap)ta;
-            Bitmap topBitmap = (Bitmap)tb;
+            Bitmap bottomBitmap = (Bitmap)ButtomImage;
+            Bitmap topBitmap = (Bitmap)TopImage;
             int frameCount=FilePathstrs.Length;
             // Integer division: a 100-pixel width over 3 paths gives step 33, and a width below
             // the path count gives step 0.
@@ -26,14 +24,14 @@ namespace AviFill
                 // columns wide (1 while start is 0) and is drawn at the left edge.
                 Rectangle r = new Rectangle(topBitmap.Width- start, 0, start==0?1:start, topBitmap.Height);
                 PixelFormat pf = topBitmap.PixelFormat;
-                Bitmap c1 = topBitmap.Clone(r, pf);
+                Bitmap strip = topBitmap.Clone(r, pf);
                Bitmap newbmp= new Bitmap( bottomBitmap.Width,  bottomBitmap.Height);
-               Graphics bp = Graphics.FromImage(newbmp);
-               bp.DrawImageUnscaled(bottomBitmap, 0, 0, bottomBitmap.Width, bottomBitmap.Height);
-               bp.DrawImageUnscaled(c1, 0, 0);
+               Graphics graphics = Graphics.FromImage(newbmp);
+               graphics.DrawImageUnscaled(bottomBitmap, 0, 0, bottomBitmap.Width, bottomBitmap.Height);
+               graphics.DrawImageUnscaled(strip, 0, 0);
                newbmp.Save(FilePathstrs[i], ImageFormat.Jpeg);
-               bp.Dispose();
-               c1.Dispose();
+               graphics.Dispose();
+               strip.Dispose();
                newbmp.Dispose();
             }
 
